@@ -68,9 +68,9 @@ namespace GalnoVik.Pages
             }
         }
 
-        private void SubmitForm()
+        private async Task SubmitForm()
         {
-            SendEmail();
+            await SendEmail();
         }
 
         private async Task SendEmail()
@@ -83,7 +83,7 @@ namespace GalnoVik.Pages
                 emailModel.Language = Resources.TwoLetterISOLanguageName;
 
 
-                HttpResponseMessage response = await client.PostAsJsonAsync("https://api.company.example/Email/SendContactRequestEmail", emailModel);
+                HttpResponseMessage response = await client.PostAsJsonAsync(Configuration["EmailApiUrl"], emailModel);
 
                 if (response.IsSuccessStatusCode)
                 {
