@@ -23,6 +23,7 @@ public class SiteTests : BunitContext
     public SiteTests()
     {
         Services.AddLocalization();
+        // Built when a page first asks for it, so it points at the port SendContactRequest listens on.
         Services.AddSingleton<IConfiguration>(_ => new ConfigurationBuilder()
             .AddInMemoryCollection(new Dictionary<string, string> { ["EmailApiUrl"] = string.Format(EmailApiUrl, apiPort) })
             .Build());
