@@ -30,9 +30,11 @@ public class SiteTests : BunitContext
         JSInterop.SetupVoid("reFeather");
     }
 
+    private NavigationManager Navigation => Services.GetRequiredService<NavigationManager>();
+
     private IRenderedComponent<App> RenderApp(string address)
     {
-        Services.GetRequiredService<NavigationManager>().NavigateTo(address);
+        Navigation.NavigateTo(address);
         return Render<App>();
     }
 
@@ -135,7 +137,7 @@ public class SiteTests : BunitContext
         Assert.Contains("/SoftwareUsato", links);
         foreach (var href in links)
         {
-            Services.GetRequiredService<NavigationManager>().NavigateTo(href);
+            Navigation.NavigateTo(href);
             Assert.True(app.FindComponents<NotFound>().Count == 0, $"{href} from {address} shows NotFound");
         }
     }
@@ -154,7 +156,7 @@ public class SiteTests : BunitContext
         Assert.Equal("https://www.webagency.example/Seo", head.Find("meta[property='og:url']").GetAttribute("content"));
         Assert.EndsWith("/4.png", head.Find("meta[property='og:image']").GetAttribute("content"));
 
-        Services.GetRequiredService<NavigationManager>().NavigateTo("/ChiSiamo");
+        Navigation.NavigateTo("/ChiSiamo");
         Assert.Equal(Resources.AboutUs_Title, head.Find("meta[property='og:title']").GetAttribute("content"));
         Assert.Empty(head.FindAll("meta[property='og:image']"));
     }
@@ -166,7 +168,7 @@ public class SiteTests : BunitContext
 
         Assert.Equal(("Mario Rossi", "mario@example.org", "+39 333 1234567", "New website", "A shop online, please.", "en"),
             (posted.Name, posted.Email, posted.Phone, posted.Subject, posted.Message, posted.Language));
-        app.WaitForAssertion(() => Assert.EndsWith("/Grazie", Services.GetRequiredService<NavigationManager>().Uri));
+        app.WaitForAssertion(() => Assert.EndsWith("/Grazie", Navigation.Uri));
         Assert.Equal(Resources.ThankYou_Title, app.Find(".page-title-area h2").TextContent);
     }
 
@@ -176,7 +178,7 @@ public class SiteTests : BunitContext
         var (_, app) = await SendContactRequest(HttpStatusCode.InternalServerError);
 
         app.WaitForAssertion(() => Assert.Equal("Failed to send email", app.Find("#msgSubmit").TextContent));
-        Assert.EndsWith("/Contatti", Services.GetRequiredService<NavigationManager>().Uri);
+        Assert.EndsWith("/Contatti", Navigation.Uri);
     }
 
     /// <summary>
