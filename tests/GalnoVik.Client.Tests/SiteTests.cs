@@ -181,6 +181,17 @@ public class SiteTests : BunitContext
         Assert.EndsWith("/Contatti", Navigation.Uri);
     }
 
+    [Fact]
+    public void SendButtonWaitsForTheCaptcha()
+    {
+        var app = RenderApp("/Contatti");
+        Assert.True(app.Find("#contactForm button").HasAttribute("disabled"));
+
+        app.Find("input[type=checkbox]").Change(true);
+
+        Assert.False(app.Find("#contactForm button").HasAttribute("disabled"));
+    }
+
     /// <summary>
     /// Fills and sends the form of /Contatti to a listener on this machine that answers with the given status.
     /// </summary>
