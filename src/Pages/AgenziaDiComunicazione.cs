@@ -42,7 +42,7 @@ public class AgenziaDiComunicazione : ComponentBase
 		builder.AddAttribute(5, "Overview", Resources.AGComunicazione_OverView);
 		// Split trims nothing: "a, b" yields "a" and " b", and an empty resource yields one empty
 		// keyword.
-		builder.AddAttribute(6, "Keywords", (IEnumerable<string>)Resources.AGComunicazione_KeyWords.Split(","));
+		builder.AddAttribute(6, "Keywords", Resources.AGComunicazione_KeyWords.Split(","));
 		builder.CloseComponent();
 
 		builder.OpenElement(7, "div");

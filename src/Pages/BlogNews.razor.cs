@@ -60,7 +60,7 @@ namespace GalnoVik.Pages
             builder.AddAttribute(5, "Overview", Resources.BlogNews_OverView);
             // StringSplitOptions.None keeps empty and space-padded items, so "a, ,b" gives three
             // keywords, one of them blank.
-            builder.AddAttribute(6, "Keywords", (IEnumerable<string>)Resources.BlogNews_KeyWords.Split(",", StringSplitOptions.None));
+            builder.AddAttribute(6, "Keywords", Resources.BlogNews_KeyWords.Split(",", StringSplitOptions.None));
             builder.CloseComponent();
 
             // Title banner

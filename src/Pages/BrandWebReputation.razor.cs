@@ -30,7 +30,7 @@ namespace GalnoVik.Pages
 			// Split neither trims nor drops empty entries. "seo, brand" gives "seo" and " brand",
 			// and an empty resource gives one empty string. The cast changes only the static type
 			// of the array.
-			builder.AddAttribute(6, "Keywords", (IEnumerable<string>)Resources.BrandReputation_KeyWords.Split(","));
+			builder.AddAttribute(6, "Keywords", Resources.BrandReputation_KeyWords.Split(","));
 			builder.CloseComponent();
 			builder.AddMarkupContent(7, "\r\n\r\n\r\n");
 

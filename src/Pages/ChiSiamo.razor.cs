@@ -22,7 +22,7 @@ namespace GalnoVik.Pages
 			builder.AddAttribute(4, "Overview", Resources.AboutUs_OverView);
 			// A keyword keeps any space after its comma: "seo, brand" gives "seo" and " brand". An
 			// empty resource yields one empty string.
-			builder.AddAttribute(5, "Keywords", (IEnumerable<string>)Resources.AboutUs_KeyWords.Split(","));
+			builder.AddAttribute(5, "Keywords", Resources.AboutUs_KeyWords.Split(","));
 			builder.CloseComponent();
 			builder.AddMarkupContent(6, "\r\n\r\n\r\n");
 

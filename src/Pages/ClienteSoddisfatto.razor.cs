@@ -25,7 +25,7 @@ namespace GalnoVik.Pages
 			builder.AddAttribute(5, "Overview", Resources.CustomerSatisfied_OverView);
 			// Split keeps spaces and empty entries: "seo, brand" gives "seo" and " brand". An
 			// empty resource gives one empty string. The cast only changes the static type.
-			builder.AddAttribute(6, "Keywords", (IEnumerable<string>)Resources.CustomerSatisfied_KeyWords.Split(","));
+			builder.AddAttribute(6, "Keywords", Resources.CustomerSatisfied_KeyWords.Split(","));
 			builder.CloseComponent();
 			builder.AddMarkupContent(7, "\r\n\r\n\r\n");
 

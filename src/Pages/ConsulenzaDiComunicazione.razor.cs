@@ -31,7 +31,7 @@ namespace GalnoVik.Pages
             builder.AddAttribute(5, "Overview", Resources.CommCons_OverView);
             // Split with StringSplitOptions.None keeps empty entries and surrounding spaces, so
             // "a, b" yields "a" and " b", and an empty resource yields one empty keyword.
-            builder.AddAttribute(6, "Keywords", (IEnumerable<string>)Resources.CommCons_KeyWords.Split(",", StringSplitOptions.None));
+            builder.AddAttribute(6, "Keywords", Resources.CommCons_KeyWords.Split(",", StringSplitOptions.None));
             builder.CloseComponent();
             builder.AddMarkupContent(7, "\r\n\r\n\r\n");
 

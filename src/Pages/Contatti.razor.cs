@@ -98,7 +98,7 @@ namespace GalnoVik.Pages
             catch (HttpRequestException err)
             {
                 Console.WriteLine(err.Message);
-                responseMessage = "Failed to send email: " + err.Message.ToString();
+                responseMessage = "Failed to send email: " + err.Message;
             }
         }
 

@@ -70,7 +70,7 @@ public class Index : ComponentBase
         // Splits on commas only, with no trimming and no dropping of empty entries. For example,
         // "web, app,,seo" becomes ["web", " app", "", "seo"], so the resource text must not carry
         // spaces or doubled commas unless those are intended.
-        builder.AddAttribute(5, "Keywords", (IEnumerable<string>)Resources.Index_KeyWords.Split(",", StringSplitOptions.None));
+        builder.AddAttribute(5, "Keywords", Resources.Index_KeyWords.Split(",", StringSplitOptions.None));
         builder.CloseComponent();
 
         // Banner

@@ -30,16 +30,16 @@ namespace GalnoVik.Pages
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<GalnoVik.Shared.SeoHeader>(0);
-			builder.AddAttribute(1, "Title", (string)Resources.LinkBuilding_Title);
+			builder.AddAttribute(1, "Title", Resources.LinkBuilding_Title);
 			// This is the absolute form of the image rendered in the details column further down,
 			// so change both together.
 			builder.AddAttribute(2, "Image", "https://www.jalteto.com/assets/img/services-details-image/15.png");
 			builder.AddAttribute(3, "Url", "https://www.jalteto.com/LinkBuilding");
 			builder.AddAttribute(4, "CanonicalUrl", "https://www.jalteto.com/LinkBuilding");
-			builder.AddAttribute(5, "Overview", (string)Resources.LinkBuilding_OverView);
+			builder.AddAttribute(5, "Overview", Resources.LinkBuilding_OverView);
 			// Split(",") does not trim or drop empty entries. "a, b" yields "a" and " b", and an
 			// empty resource yields a single empty keyword.
-			builder.AddAttribute(6, "Keywords", (IEnumerable<string>)Resources.LinkBuilding_KeyWords.Split(","));
+			builder.AddAttribute(6, "Keywords", Resources.LinkBuilding_KeyWords.Split(","));
 			builder.CloseComponent();
 			builder.AddMarkupContent(7, "\r\n\r\n\r\n");
 			builder.OpenElement(8, "div");
@@ -128,7 +128,7 @@ namespace GalnoVik.Pages
 			builder.OpenElement(67, "img");
 			builder.AddAttribute(68, "src", "assets/img/services-details-image/15.png");
 			builder.AddAttribute(69, "class", "wow fadeInUp");
-			builder.AddAttribute(70, "alt", (string)Resources.LinkBuilding_Title);
+			builder.AddAttribute(70, "alt", Resources.LinkBuilding_Title);
 			builder.CloseElement();
 			builder.CloseElement();
 			builder.CloseElement();

@@ -22,13 +22,13 @@ namespace GalnoVik.Pages
 		{
 			// No Image attribute is passed to SeoHeader for this page.
 			builder.OpenComponent<GalnoVik.Shared.SeoHeader>(0);
-			builder.AddAttribute(1, "Title", (string)Resources.NotFound_Title);
+			builder.AddAttribute(1, "Title", Resources.NotFound_Title);
 			builder.AddAttribute(2, "Url", "https://www.jalteto.com/NotFound");
 			builder.AddAttribute(3, "CanonicalUrl", "https://www.jalteto.com/NotFound");
-			builder.AddAttribute(4, "Overview", (string)Resources.NotFound_OverView);
+			builder.AddAttribute(4, "Overview", Resources.NotFound_OverView);
 			// Split(",") keeps surrounding spaces and empty entries, so the resource list should
 			// use bare commas.
-			builder.AddAttribute(5, "Keywords", (IEnumerable<string>)Resources.NotFound_KeyWords.Split(","));
+			builder.AddAttribute(5, "Keywords", Resources.NotFound_KeyWords.Split(","));
 			builder.CloseComponent();
 			builder.AddMarkupContent(6, "\r\n\r\n\r\n");
 			builder.OpenElement(7, "div");
@@ -66,7 +66,7 @@ namespace GalnoVik.Pages
 			builder.AddAttribute(32, "style", "text-align:center;");
 			builder.OpenElement(33, "img");
 			builder.AddAttribute(34, "src", "assets/img/404.png");
-			builder.AddAttribute(35, "alt", (string)Resources.NotFound_Title);
+			builder.AddAttribute(35, "alt", Resources.NotFound_Title);
 			builder.CloseElement();
 			builder.CloseElement();
 			builder.CloseElement();

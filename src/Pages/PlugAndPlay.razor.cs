@@ -21,16 +21,16 @@ namespace GalnoVik.Pages
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<GalnoVik.Shared.SeoHeader>(0);
-			builder.AddAttribute(1, "Title", (string)Resources.PlugPlay_Title);
+			builder.AddAttribute(1, "Title", Resources.PlugPlay_Title);
 			// This is the absolute form of the image rendered in the details column below, so
 			// change both together.
 			builder.AddAttribute(2, "Image", "https://www.jalteto.com/assets/img/services-details-image/5.png");
 			builder.AddAttribute(3, "Url", "https://www.jalteto.com/PlugAndPlay");
 			builder.AddAttribute(4, "CanonicalUrl", "https://www.jalteto.com/PlugAndPlay");
-			builder.AddAttribute(5, "Overview", (string)Resources.PlugPlay_OverView);
+			builder.AddAttribute(5, "Overview", Resources.PlugPlay_OverView);
 			// Split(",") neither trims nor drops empty entries: "a, b" gives "a" and " b", and an
 			// empty resource gives one empty keyword.
-			builder.AddAttribute(6, "Keywords", (IEnumerable<string>)Resources.PlugPlay_KeyWords.Split(","));
+			builder.AddAttribute(6, "Keywords", Resources.PlugPlay_KeyWords.Split(","));
 			builder.CloseComponent();
 			builder.AddMarkupContent(7, "\r\n\r\n\r\n");
 			builder.OpenElement(8, "div");
@@ -99,7 +99,7 @@ namespace GalnoVik.Pages
 			builder.OpenElement(53, "img");
 			builder.AddAttribute(54, "src", "assets/img/services-details-image/5.png");
 			builder.AddAttribute(55, "class", "wow fadeInUp");
-			builder.AddAttribute(56, "alt", (string)Resources.PlugPlay_Title);
+			builder.AddAttribute(56, "alt", Resources.PlugPlay_Title);
 			builder.CloseElement();
 			builder.CloseElement();
 			builder.CloseElement();

@@ -21,13 +21,13 @@ namespace GalnoVik.Pages
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			builder.OpenComponent<GalnoVik.Shared.SeoHeader>(0);
-			builder.AddAttribute(1, "Title", (string)Resources.OpenProject_Title);
+			builder.AddAttribute(1, "Title", Resources.OpenProject_Title);
 			builder.AddAttribute(2, "Url", "https://www.jalteto.com/ProgettiAperti");
 			builder.AddAttribute(3, "CanonicalUrl", "https://www.jalteto.com/ProgettiAperti");
-			builder.AddAttribute(4, "Overview", (string)Resources.OpenProject_OverView);
+			builder.AddAttribute(4, "Overview", Resources.OpenProject_OverView);
 			// Split(",") keeps spaces and empty entries: "a, b" gives "a" and " b", and an empty
 			// resource gives one empty keyword.
-			builder.AddAttribute(5, "Keywords", (IEnumerable<string>)Resources.OpenProject_KeyWords.Split(","));
+			builder.AddAttribute(5, "Keywords", Resources.OpenProject_KeyWords.Split(","));
 			builder.CloseComponent();
 			builder.AddMarkupContent(6, "\r\n\r\n\r\n");
 			builder.OpenElement(7, "div");

@@ -43,7 +43,7 @@ namespace GalnoVik.Pages
             builder.AddAttribute(5, "Overview", Resources.SEO_OverView);
             // Splitting with None keeps empty and space-padded items, so "seo, web,," gives "seo",
             // " web", "" and "".
-            builder.AddAttribute(6, "Keywords", (IEnumerable<string>)Resources.SEO_KeyWords.Split(",", StringSplitOptions.None));
+            builder.AddAttribute(6, "Keywords", Resources.SEO_KeyWords.Split(",", StringSplitOptions.None));
             builder.CloseComponent();
 
             builder.OpenElement(10, "div");

@@ -48,7 +48,7 @@ namespace GalnoVik.Pages
             builder.AddAttribute(3, "CanonicalUrl", "https://www.webagency.example/Servizi");
             builder.AddAttribute(4, "Overview", Resources.Services_OverView);
             // As on the Seo page, None keeps empty and space-padded keyword items.
-            builder.AddAttribute(5, "Keywords", (IEnumerable<string>)Resources.Services_KeyWords.Split(",", StringSplitOptions.None));
+            builder.AddAttribute(5, "Keywords", Resources.Services_KeyWords.Split(",", StringSplitOptions.None));
             builder.CloseComponent();
 
             builder.OpenElement(10, "div");
